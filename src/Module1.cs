@@ -2,6 +2,7 @@ namespace BeauGaugeEaxmple067
 {
     public static class Module1
     {
+        [System.STAThread]
         public static void Main()
         {
             using (Form1 form1 = new Form1())
