@@ -13,18 +13,8 @@ namespace BeauGaugeEaxmple067
             // Animate Pointer1 on gauge 5
             if (!Module1.m_boStatic_timer1_Tick_Init_done)
             {
-                // Set before the value assignment so later ticks skip initialisation; the catch
-                // clears it again so a failed first tick retries.
                 Module1.m_boStatic_timer1_Tick_Init_done = true;
-                try
-                {
-                    Module1.m_dStatic_timer1_Tick_Value = 0;
-                }
-                catch
-                {
-                    Module1.m_boStatic_timer1_Tick_Init_done = false;
-                    throw;
-                }
+                Module1.m_dStatic_timer1_Tick_Value = 0;
             }
 
             // Shows the current value before incrementing, so the pointer starts at 0 on the first
@@ -56,15 +46,7 @@ namespace BeauGaugeEaxmple067
             if (!Module1.m_boStatic_axBeauGaugeCtrlTrial3_ValueChanged_Init_done)
             {
                 Module1.m_boStatic_axBeauGaugeCtrlTrial3_ValueChanged_Init_done = true;
-                try
-                {
-                    Module1.m_boStatic_axBeauGaugeCtrlTrial3_ValueChanged_Value = true;
-                }
-                catch
-                {
-                    Module1.m_boStatic_axBeauGaugeCtrlTrial3_ValueChanged_Init_done = false;
-                    throw;
-                }
+                Module1.m_boStatic_axBeauGaugeCtrlTrial3_ValueChanged_Value = true;
             }
 
             // First change sets the indicator to 1, the next to 0, alternating every event
