@@ -6,8 +6,6 @@ namespace BeauGaugeEaxmple067
 {
     public partial class Form1 : Form
     {
-        // --- Events ---
-
         private void timer1_Tick(object sender, EventArgs e)
         {
             // Animate Pointer1 on gauge 5
